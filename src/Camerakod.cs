@@ -43,9 +43,9 @@ public class Camerakod : MonoBehaviour
         {
         // This writes the raw quaternion x component, not an angle in degrees.
         float dis = camera1.transform.rotation.x + sure/10000;
-        var pos = camera1.rotation;
-        pos.x = dis;
-        camera1.rotation = pos;
+        var rot = camera1.rotation;
+        rot.x = dis;
+        camera1.rotation = rot;
         }
         // This overlaps the rotation window between 90.8 and 91, so both run there.
         if(sure < 91 && sure > 89)
