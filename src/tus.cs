@@ -9,8 +9,8 @@ public class tus : MonoBehaviour
     void Update()
     {
         // Only new touches count, so a held finger plays once.
-        foreach(var ua in Input.touches)
-        if(ua.phase == TouchPhase.Began && buton.HitTest(ua.position))
+        foreach(var touch in Input.touches)
+        if(touch.phase == TouchPhase.Began && buton.HitTest(touch.position))
         {
         audio.clip = nota;
         audio.Play();
